@@ -27,7 +27,7 @@ public sealed class ExitGUIException : Il2CppSystem.Exception
 		// Native errors land in exc2 rather than unwinding, and RaiseExceptionIfNecessary rethrows
 		// them as managed exceptions when it is non-zero.
 		IntPtr exc2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
