@@ -24,11 +24,11 @@ public sealed class ExitGUIException : Il2CppSystem.Exception
 	public unsafe ExitGUIException()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExitGUIException>.NativeClassPtr))
 	{
-		// Native errors land in exc2 rather than unwinding, and RaiseExceptionIfNecessary rethrows
+		// Native errors land in exc rather than unwinding, and RaiseExceptionIfNecessary rethrows
 		// them as managed exceptions when it is non-zero.
-		IntPtr exc2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc2);
-		Il2CppException.RaiseExceptionIfNecessary(exc2);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static ExitGUIException()
